@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class gameplay_Fade : MonoBehaviour {
+
+	public void FadeIn() {
+		gameObject.GetComponent<Animator>().SetTrigger("FadeIn");
+	}
+}
